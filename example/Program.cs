@@ -4,6 +4,7 @@ using UnityEngine;
 public static class Program {
 	public static void Main(string[] args) {
 		GSConfig config = new GSConfig();
+		config.SendMessage("OnEnable");
 		config.SendMessage("Start");
 		GPGManager.authenticationSucceeded("player");
 		Console.WriteLine("signed in: " + GSConfig.isSignG);

@@ -4,7 +4,6 @@ public class GSConfig : MonoBehaviour {
 
 	void Start () {
 		PlayGameServices.init("YOUR_PLAY_GAMES_APP_ID",true,true,true);
-		GPGManager.authenticationSucceededEvent += authenticationSucceededEvent;
 	}
 
 	void Update () {
@@ -22,6 +21,10 @@ public class GSConfig : MonoBehaviour {
 	public static string ACH_4 = "YOUR_ACHIEVEMENT_ID_4";
 	public static string ACH_5 = "YOUR_ACHIEVEMENT_ID_5";
 	
+	void OnEnable() {
+		GPGManager.authenticationSucceededEvent += authenticationSucceededEvent;
+	}
+
 	void OnDisable() {
 		// Unsubscribes so the static event stops calling this disabled component.
 		GPGManager.authenticationSucceededEvent -= authenticationSucceededEvent;

@@ -5,7 +5,9 @@ public class GSConfigTests {
 	[Fact]
 	public void SignInSetsIsSignGUntilDisabled() {
 		GSConfig config = new GSConfig();
-		config.SendMessage("Start");
+		config.SendMessage("OnEnable");
+		config.SendMessage("OnDisable");
+		config.SendMessage("OnEnable");
 		GPGManager.authenticationSucceeded("player");
 		Assert.True(GSConfig.isSignG);
 		GSConfig.isSignG = false;
